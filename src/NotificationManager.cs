@@ -27,10 +27,10 @@ public class NotificationManager : MonoBehaviour {
 
 
 	public void OnInformationFetched() {
-		StartCoroutine ( DwnloadMyTexture () );
+		StartCoroutine ( DownloadMyTexture () );
 	}
 
-	IEnumerator DwnloadMyTexture()
+	IEnumerator DownloadMyTexture()
 	{
 		WWW www = new WWW(linkToIcon);
 		while(!www.isDone)
